@@ -5,6 +5,8 @@ using UnityEngine.UI;
 
 public partial class RandomGenerator : MonoBehaviour
 {
+    public int Number;
+
     public void RandomGenerate()
     {
         // The upper bound is exclusive for ints, so Number is 1 to 20, each with a one in twenty
